@@ -152,6 +152,8 @@ namespace Ixlavan
 
            for (int i = 0; i < lettersToRemove.Length; i++)
             {
+                // Skip a letter that is no longer among the scrambled letters
+                if (workingWord.IndexOf(lettersToRemove[i]) == -1) { continue; }
                 workingWord = workingWord.Remove(workingWord.IndexOf(lettersToRemove[i]), 1);
             }
 

@@ -98,6 +98,11 @@ namespace Ixlavan
                 find<ListBox>(form, "firstWordListbox").SelectedItem = "listen";
                 Assert.Null(find<ListBox>(form, "secondWordListbox").SelectedItem);
                 Assert.Equal("Final Unscrambled Word or Phrase: listen  ", status(form, "lblUnscrambledResult").Text);
+
+                // A pick after the letters are typed again takes only the letters still there
+                find<TextBox>(form, "scrambledLettersTextbox").Text = "Tinsel";
+                find<ListBox>(form, "secondWordListbox").SelectedItem = "cat";
+                Assert.Equal("Final Unscrambled Word or Phrase: listen cat ", status(form, "lblUnscrambledResult").Text);
             }
         }
 

@@ -200,7 +200,8 @@ namespace Ixlavan
         private void updateCounters()
         {
             int lettersUsed = (int)(firstWordLetterCounter.Value + secondWordLetterCounter.Value + thirdWordLetterCounter.Value);
-            int letterCounterOffset = scrambledLettersTextbox.Text.Length - lettersUsed;
+            // While the letters change, the counters may use more letters than there are: keep each maximum at least its value
+            int letterCounterOffset = Math.Max(0, scrambledLettersTextbox.Text.Length - lettersUsed);
 
             firstWordLetterCounter.Maximum = firstWordLetterCounter.Value + letterCounterOffset;
             secondWordLetterCounter.Maximum = secondWordLetterCounter.Value + letterCounterOffset;

@@ -122,6 +122,10 @@ namespace Ixlavan
                 first.Value = 6;
                 second.Value = 3;
                 Assert.Equal(new decimal[] { 8, 5, 2 }, new[] { first.Maximum, second.Maximum, third.Maximum });
+
+                // Typing again with letters in the second counter still sets the first to their count
+                find<TextBox>(form, "scrambledLettersTextbox").Text = "Tinselcati";
+                Assert.Equal(new decimal[] { 10, 10, 0, 0, 0, 0 }, new[] { first.Value, first.Maximum, second.Value, second.Maximum, third.Value, third.Maximum });
             }
         }
     }

@@ -209,7 +209,7 @@ namespace Ixlavan
         }
 
         // Evoked for any update of a letter counter
-        private void firstWordLetterCounter_ValueChanged(object sender, EventArgs e)
+        private void letterCounter_ValueChanged(object sender, EventArgs e)
         {
             updateCounters();
         }
@@ -488,7 +488,7 @@ namespace Ixlavan
             this.firstWordLetterCounter.Size = new System.Drawing.Size(54, 20);
             this.firstWordLetterCounter.TabIndex = 15;
             this.firstWordLetterCounter.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.firstWordLetterCounter.ValueChanged += new System.EventHandler(this.firstWordLetterCounter_ValueChanged);
+            this.firstWordLetterCounter.ValueChanged += new System.EventHandler(this.letterCounter_ValueChanged);
             // 
             // secondWordLetterCounter
             // 
@@ -497,7 +497,7 @@ namespace Ixlavan
             this.secondWordLetterCounter.Size = new System.Drawing.Size(54, 20);
             this.secondWordLetterCounter.TabIndex = 17;
             this.secondWordLetterCounter.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.secondWordLetterCounter.ValueChanged += new System.EventHandler(this.firstWordLetterCounter_ValueChanged);
+            this.secondWordLetterCounter.ValueChanged += new System.EventHandler(this.letterCounter_ValueChanged);
             // 
             // lblSecondWordLetterCount
             // 
@@ -515,7 +515,7 @@ namespace Ixlavan
             this.thirdWordLetterCounter.Size = new System.Drawing.Size(54, 20);
             this.thirdWordLetterCounter.TabIndex = 19;
             this.thirdWordLetterCounter.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.thirdWordLetterCounter.ValueChanged += new System.EventHandler(this.firstWordLetterCounter_ValueChanged);
+            this.thirdWordLetterCounter.ValueChanged += new System.EventHandler(this.letterCounter_ValueChanged);
             // 
             // lblThirdWordLetterCount
             // 

@@ -183,9 +183,9 @@ namespace Ixlavan
             String scrambledLetters = scrambledLettersTextbox.Text.ToLower();
 
             // Update remaining characters
-            if (word1 != null) { scrambledLetters = removeLetters(scrambledLetters, (String) firstWordListbox.SelectedItem); }
-            if (word2 != null) { scrambledLetters = removeLetters(scrambledLetters, (String)secondWordListbox.SelectedItem); }
-            if (word3 != null) { scrambledLetters = removeLetters(scrambledLetters, (String)thirdWordListbox.SelectedItem); }
+            if (word1 != null) { scrambledLetters = removeLetters(scrambledLetters, word1); }
+            if (word2 != null) { scrambledLetters = removeLetters(scrambledLetters, word2); }
+            if (word3 != null) { scrambledLetters = removeLetters(scrambledLetters, word3); }
 
             // If the listbox being changed is empty and there's not a selection, update it
             if (word1 == null) { updateListBox(firstWordListbox, unscrambler.unscramble(scrambledLetters, (int)firstWordLetterCounter.Value)); }

@@ -152,9 +152,11 @@ namespace Ixlavan
 
            for (int i = 0; i < lettersToRemove.Length; i++)
             {
+                int index = workingWord.IndexOf(lettersToRemove[i]);
+
                 // Skip a letter that is no longer among the scrambled letters
-                if (workingWord.IndexOf(lettersToRemove[i]) == -1) { continue; }
-                workingWord = workingWord.Remove(workingWord.IndexOf(lettersToRemove[i]), 1);
+                if (index == -1) { continue; }
+                workingWord = workingWord.Remove(index, 1);
             }
 
             return workingWord;
